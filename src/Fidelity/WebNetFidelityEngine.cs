@@ -1,4 +1,3 @@
-using CookComputing.XmlRpc;
 using Newtonsoft.Json;
 using PromoEngine.ApiClient;
 using RestSharp;
