@@ -1,3 +1,4 @@
+// Stand-in for the WebNet and ModalSource CRM REST services, for running PromoEngine here.
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;

@@ -1,3 +1,4 @@
+// Starts the stand-ins for SQL Server and the two CRMs; none of them is the real server.
 using System;
 using System.Threading;
 

@@ -1,3 +1,4 @@
+// Part of the stand-ins for SQL Server and the two CRMs.
 using System.IO;
 
 namespace StoreServers

@@ -1,3 +1,4 @@
+// Stand-in for SQL Server (TDS over SQLite), for running PromoEngine here; not SQL Server.
 using Microsoft.Data.Sqlite;
 using System;
 using System.Collections.Generic;

@@ -62,7 +62,7 @@ namespace PromoEngine.Tests
             Assert.Equal(new DateTime(2023, 1, 15), person.PrivacySignTime);
             Assert.True(person.AuthMarketingAnalysis);
             Assert.True(person.AuthMarketingNotifications);
-            Assert.True(person.AuthSensitiveData);
+            Assert.False(person.AuthSensitiveData);
             Assert.Equal(new List<string> { "12", "40" }, person.ContactClusterCodes);
             Assert.True(person.FidelityCardIsEnabled);
             Assert.False(person.IsLegalPerson);

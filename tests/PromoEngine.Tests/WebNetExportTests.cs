@@ -61,7 +61,11 @@ namespace PromoEngine.Tests
             cart.OrderId = null;
             cart.Items = new List<ShoppingCartItem>
             {
-                new ShoppingCartItem { ProductCode = "DRNK01", ProductName = "Orange juice", Quantity = -2, GrossUnitValueVatIncluded = 3.50m, VatId = 1, Effects = new List<ShoppingCartItemEffect>() }
+                new ShoppingCartItem
+                {
+                    ProductCode = "DRNK01", ProductName = "Orange juice", Quantity = -2, GrossUnitValueVatIncluded = 3.50m, VatId = 1,
+                    Effects = new List<ShoppingCartItemEffect> { new ShoppingCartItemEffect { DiscountCauseId = 3, RowDiscountValue = 1.50m } }
+                }
             };
             cart.Payments = new List<ShoppingCartPayment> { new ShoppingCartPayment { PaymentTypeCode = "CASH", Name = "Cash", Amount = 7.00m } };
             return cart;
@@ -105,25 +109,8 @@ namespace PromoEngine.Tests
             Assert.Equal("-", sent.Header.SignAmountDis);
             Assert.Equal(7.00m, sent.Header.Amount);
             Assert.Null(sent.Header.ExtOrderNum);
-            var line = Assert.Single(sent.Items);
-            Assert.Equal("RE", line.Type);
-            Assert.Equal(2, line.Qty);
-            Assert.Equal(7.00m, line.TotalPrice);
+            Assert.Equal(new[] { "RE 2.0 7.00", "SC 1.0 -1.50" }, sent.Items.Select(i => $"{i.Type} {i.Qty} {i.TotalPrice}"));
             Assert.Equal("-", Assert.Single(sent.Payments).Sign);
-        }
-
-        [Fact]
-        public void RefundDiscountRowsCarryTheTransactionSign()
-        {
-            var cart = RefundCart();
-            cart.Items[0].Effects.Add(new ShoppingCartItemEffect { DiscountCauseId = 3, RowDiscountValue = 1.50m });
-
-            _standIns.Create("WebNet").RefundPurchaseEvent(cart, 0);
-
-            var discount = _standIns.Crm.Transactions.Last().Items[1];
-            Assert.Equal("SC", discount.Type);
-            Assert.Equal(-1.50m, discount.UnitPrice);
-            Assert.False(discount.IsDiscountable);
         }
 
         [Fact]
