@@ -2,6 +2,7 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -68,6 +69,14 @@ namespace StoreServers
         public void Dispose()
         {
             _app.StopAsync().Wait();
+        }
+
+        /// <summary>
+        /// Blocks until the program is asked to stop (Ctrl+C or SIGTERM).
+        /// </summary>
+        public void WaitForShutdown()
+        {
+            _app.WaitForShutdown();
         }
 
         private static bool Authorized(HttpContext context, JObject service)

@@ -1,6 +1,5 @@
 // Starts the stand-ins for SQL Server and the two CRMs; none of them is the real server.
 using System;
-using System.Threading;
 
 namespace StoreServers
 {
@@ -17,7 +16,7 @@ namespace StoreServers
             var sql = new SqlServerStandIn(sqlPort);
             var crm = new CrmStandIn(httpPort);
             Console.WriteLine($"SQL Server stand-in on 127.0.0.1,{sql.Port}; CRM stand-ins on http://127.0.0.1:{crm.Port}/webnet/ and /modalsource/");
-            Thread.Sleep(Timeout.Infinite);
+            crm.WaitForShutdown();
         }
     }
 }
