@@ -59,8 +59,11 @@ namespace StoreServers
             {
                 if (!Authorized(context, modalSource))
                     return Results.Unauthorized();
-                var card = FindCard(modalSource, barcode);
-                return card == null ? Results.NotFound() : Json(card.ToObject<ModalSourceResponse>());
+                lock (_data)
+                {
+                    var card = FindCard(modalSource, barcode);
+                    return card == null ? Results.NotFound() : Json(card.ToObject<ModalSourceResponse>());
+                }
             });
             _app.StartAsync().Wait();
             Port = new Uri(_app.Urls.First()).Port;
@@ -90,23 +93,22 @@ namespace StoreServers
             return Results.Text(JsonConvert.SerializeObject(reply), "application/json");
         }
 
-        private JObject FindCard(JObject service, string barcode)
+        /// <summary>
+        /// The card by its number or new number; callers hold the lock on the data.
+        /// </summary>
+        private static JObject FindCard(JObject service, string barcode)
         {
-            lock (_data)
-            {
-                return service["cards"].Cast<JObject>().FirstOrDefault(c => (string)c["card"] == barcode || (string)c["newCard"] == barcode);
-            }
+            return service["cards"].Cast<JObject>().FirstOrDefault(c => (string)c["card"] == barcode || (string)c["newCard"] == barcode);
         }
 
         /// <summary>
-        /// The card by its number or new number; an unknown number comes back as a card entry
-        /// with ResponseCard 1.
+        /// An unknown number comes back as a card entry with ResponseCard 1.
         /// </summary>
         private WebNetCRMGetCardRespons GetCard(JObject webNet, string barcode)
         {
-            var card = FindCard(webNet, barcode);
             lock (_data)
             {
+                var card = FindCard(webNet, barcode);
                 var item = card == null ? new CardItem { Card = barcode, ResponseCard = 1 } : card.ToObject<CardItem>();
                 return new WebNetCRMGetCardRespons { Response = 0, Cards = new List<CardItem> { item } };
             }
@@ -121,16 +123,13 @@ namespace StoreServers
             lock (_data)
             {
                 Transactions.Add(transaction);
-            }
-            var header = transaction.Header;
-            if (header.ClientId != (string)webNet["clientId"])
-                return new WebNetCRMSendTransactionRespons { Response = 2, ResponseMsg = "Unknown client id " + header.ClientId };
-            var card = header.Card == null ? null : FindCard(webNet, header.Card);
-            if (card == null)
-                return new WebNetCRMSendTransactionRespons { Response = 3, ResponseMsg = "Unknown card " + header.Card };
-            var reply = new WebNetCRMSendTransactionRespons { Response = 0, ResponseMsg = "OK", Campaigns = new List<WebNetCRMCampaignRespons>() };
-            lock (_data)
-            {
+                var header = transaction.Header;
+                if (header.ClientId != (string)webNet["clientId"])
+                    return new WebNetCRMSendTransactionRespons { Response = 2, ResponseMsg = "Unknown client id " + header.ClientId };
+                var card = header.Card == null ? null : FindCard(webNet, header.Card);
+                if (card == null)
+                    return new WebNetCRMSendTransactionRespons { Response = 3, ResponseMsg = "Unknown card " + header.Card };
+                var reply = new WebNetCRMSendTransactionRespons { Response = 0, ResponseMsg = "OK", Campaigns = new List<WebNetCRMCampaignRespons>() };
                 foreach (var campaign in card["campaign"].Cast<JObject>())
                 {
                     decimal points = Math.Floor((decimal)campaign["rate"] * header.Amount);
@@ -139,8 +138,8 @@ namespace StoreServers
                     campaign["balance"] = (decimal)campaign["balance"] + points;
                     reply.Campaigns.Add(new WebNetCRMCampaignRespons { Type = (string)campaign["type"], IncomingAmountTotal = points });
                 }
+                return reply;
             }
-            return reply;
         }
     }
 }
