@@ -15,15 +15,11 @@ namespace PromoEngine.Fidelity
         public static string GetSettingFromDataBase(string connectionString, int storeId, int cashRegister, string name, SqlConnection connection, string section, string defaultValue, bool trim = false)
         {
             var ownConnection = connection == null ? new SqlConnection(connectionString) : null;
-            try
+            using (ownConnection)
             {
-                if (ownConnection != null)
-                {
-                    ownConnection.Open();
-                    connection = ownConnection;
-                }
+                ownConnection?.Open();
                 string query = "SELECT SettingValue FROM StoreSettings WHERE StoreId = @StoreId AND CashRegister = @CashRegister AND Section = @Section AND SettingName = @SettingName";
-                using (var command = new SqlCommand(query, connection))
+                using (var command = new SqlCommand(query, connection ?? ownConnection))
                 {
                     command.Parameters.AddWithValue("@StoreId", storeId);
                     command.Parameters.AddWithValue("@CashRegister", cashRegister);
@@ -34,10 +30,6 @@ namespace PromoEngine.Fidelity
                         return defaultValue;
                     return trim ? value.Trim() : value;
                 }
-            }
-            finally
-            {
-                ownConnection?.Dispose();
             }
         }
     }
