@@ -59,8 +59,8 @@ namespace PromoEngine.Fidelity
                 ModalSourceResponse jsonResponse = _apiClient.GetCardInfo(barcode);
                 // Only the one balance field is read, so available and total points always carry
                 // the same value. Blocked points are always zero, and the card is always reported
-                // as active. A balance outside the int range makes Convert.ToInt32 throw, and that
-                // failure lands in the catch below.
+                // as active. A balance outside the int range makes Convert.ToInt32 throw, and the
+                // catch below passes that failure on to the caller unchanged.
                 return new FidelityResponse
                 {
                     CardInfo = new CardInfo
@@ -76,7 +76,7 @@ namespace PromoEngine.Fidelity
             }
             catch (Exception)
             {
-                throw new NotImplementedException();
+                throw;
             }
         }
 

@@ -26,7 +26,8 @@ namespace PromoEngine.Tests
             Assert.Equal("Silver", card.FidelityStatus);
             Assert.Equal(new[] { "Privacy consent expires soon" }, card.Warnings);
 
-            Assert.Throws<NotImplementedException>(() => engine.GetCardInfo("8000000000000"));
+            var error = Assert.Throws<Exception>(() => engine.GetCardInfo("8000000000000"));
+            Assert.Contains("404", error.Message);
         }
     }
 }
