@@ -121,7 +121,7 @@ namespace PromoEngine.Fidelity
                 throw new InvalidOperationException("WebNet: 'customer' (fidelity customer code) is mandatory.");
 
             // Map Privacy: take latest privacy timestamp if any
-            DateTime? privacyTime = cardItem.Privacy == null ? (DateTime?)null : ParseYyyyMmDd(cardItem.Privacy
+            DateTime? privacyTime = cardItem.Privacy == null ? null : ParseYyyyMmDd(cardItem.Privacy
                 .Where(x => x.StartDate != null)
                 .OrderByDescending(x => x.StartDate)
                 .FirstOrDefault()?.StartDate);
@@ -248,8 +248,7 @@ namespace PromoEngine.Fidelity
         /// </summary>
         public override FidelityResponse AddPoints(ShoppingCart shoppingCart, int extraPoints, DateTime? pointsBlockedUntil, decimal pointsMultiplier = 1)
         {
-            int pointsAmount = 0;
-            pointsAmount =(int)ExportReceipt(shoppingCart);
+            int pointsAmount = (int)ExportReceipt(shoppingCart);
             return new FidelityResponse
             {
                 CardInfo = new CardInfo
@@ -361,9 +360,6 @@ namespace PromoEngine.Fidelity
             if (shoppingCart.Items.FirstOrDefault().ProductCode == "ANTICIPO")
                 signAmountDis = default(decimal);
 
-
-            string signAmountDiss = sign;
-
             int employee = 1;
            
             // A failed lookup throws; a non-numeric user code leaves employee at 0, since TryParse
@@ -381,8 +377,6 @@ namespace PromoEngine.Fidelity
             }
 
 
-            var fiscalCode = shoppingCart.ClientFiscalCode;
-            var receiptFiscalNumber = shoppingCart.ReceiptFiscalNumber;
 
             // Fill the WebNet header
             header.ClientId = ClientId;
@@ -393,12 +387,12 @@ namespace PromoEngine.Fidelity
             header.Receipt = shoppingCart.TransactionNumber;
             header.Cashier = employee; 
             header.Card = card;
-            header.FiscalCode = fiscalCode;
+            header.FiscalCode = shoppingCart.ClientFiscalCode;
             header.Reason = reason;        // "VE" sale / "RE" refund
             header.Amount = signAmount;       // absolute amount (WebNet sign given separately)
             header.SignAmount = sign;      // "+" or "-"
             header.AmountDis = signAmountDis;
-            header.SignAmountDis = signAmountDiss;
+            header.SignAmountDis = sign;
             header.ReservId = null;
             header.Company = null;
             header.Employee = employee.ToString();
@@ -470,11 +464,11 @@ namespace PromoEngine.Fidelity
                     groupDictionary.Add(itemGroup, group);
                     string parentProductCode = GetValueFromDatabase("ProductCode", "OrderDetails", "OrderDetailId", itemGroup.ToString());
                     string parentVatId = GetValueFromDatabase("VatId", "OrderDetails", "OrderDetailId", itemGroup.ToString());
-                    string parentVatCode = GetValueFromDatabase("Code", "CountryVats", "VatId", parentVatId.ToString(), "CountryId", shoppingCart.CountryId.ToString());
+                    string parentVatCode = GetValueFromDatabase("Code", "CountryVats", "VatId", parentVatId, "CountryId", shoppingCart.CountryId.ToString());
                     string parentItemTransactionType = "VE";
                     if (shoppingCart.TransactionSign < 0)
                         parentItemTransactionType = "RE";
-                    string parentFiscalPrinterDepartment = GetValueFromDatabase("FiscalPrinterDepartment", "CountryVats", "VatId", parentVatId.ToString(), "CountryId", shoppingCart.CountryId.ToString());
+                    string parentFiscalPrinterDepartment = GetValueFromDatabase("FiscalPrinterDepartment", "CountryVats", "VatId", parentVatId, "CountryId", shoppingCart.CountryId.ToString());
                     int parentFiscalDepartment = 0;
                     int.TryParse(parentFiscalPrinterDepartment, out parentFiscalDepartment);
 
@@ -587,19 +581,15 @@ namespace PromoEngine.Fidelity
 
             foreach (var payment in shoppingCart.Payments)
             {
-                string paymentTypeCode = payment.PaymentTypeCode;
-                string paymentTypeExtName = payment.Name;
-                decimal paymentAmount = payment.Amount;
                 string sign = shoppingCart.TransactionSign > 0 ? "+" : "-";
-                int? quantity = 1;
 
                 var webNetPayment = new WebNetPayment
                 {
                     Code = GetValueFromDatabase("ExternalCode", "PosPaymentTypes", "Code", payment.PaymentTypeCode),
-                    Description = paymentTypeExtName,
-                    Amount = paymentAmount,
+                    Description = payment.Name,
+                    Amount = payment.Amount,
                     Sign = sign,               
-                    Qty = quantity            
+                    Qty = 1            
                 };
 
                 paymentlist.Add(webNetPayment);
@@ -646,12 +636,11 @@ namespace PromoEngine.Fidelity
                 };
             }
 
-            var card = cardItem ?? webNetResponse.Cards[0];
             // Prefers the first campaign of type "P", else the first campaign of any type; with no
             // campaigns the balance is 0 and the status null.
-            var campaign = card.Campaign?
+            var campaign = cardItem.Campaign?
                 .Where(c => c.Type == "P")
-                .FirstOrDefault() ?? card.Campaign?.FirstOrDefault();
+                .FirstOrDefault() ?? cardItem.Campaign?.FirstOrDefault();
 
             var balance = 0;
             if (campaign?.Balance != null)
@@ -681,8 +670,7 @@ namespace PromoEngine.Fidelity
         /// </summary>
         public override FidelityResponse RefundPurchaseEvent(ShoppingCart shoppingCart, int pointsAmount)
         {
-            int pointsAmountReturned = 0;
-            pointsAmountReturned = (int)ExportReceipt(shoppingCart);
+            int pointsAmountReturned = (int)ExportReceipt(shoppingCart);
             return new FidelityResponse
             {
                 CardInfo = new CardInfo
