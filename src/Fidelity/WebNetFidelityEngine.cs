@@ -337,11 +337,11 @@ namespace PromoEngine.Fidelity
             var header = new WebNetHeader();
 
            
-            var sellTo = shoppingCart.TransactionDateTime;
+            var transactionDateTime = shoppingCart.TransactionDateTime;
             // Invariant culture keeps these formats stable whatever the thread culture; 14:07:09
             // becomes "140709".
-            var dateStr = sellTo.ToString("yyyyMMdd", culture);
-            var timeStr = sellTo.ToString("HHmmss", culture);
+            var dateStr = transactionDateTime.ToString("yyyyMMdd", culture);
+            var timeStr = transactionDateTime.ToString("HHmmss", culture);
 
             // "VE" or "RE"
             string reason = "VE";
@@ -352,13 +352,13 @@ namespace PromoEngine.Fidelity
             string sign = shoppingCart.TransactionSign > 0 ? "+" : "-";
 
             // Absolute net total rounded to 2 decimals
-            decimal signAmount = Math.Round(Math.Abs(shoppingCart.TotalNetValueVatIncluded), 2);
-            decimal signAmountDis = signAmount;
+            decimal amount = Math.Round(Math.Abs(shoppingCart.TotalNetValueVatIncluded), 2);
+            decimal amountDis = amount;
 
             // Only the first cart line is checked; when it is ANTICIPO, AmountDis is sent as zero
             // while Amount keeps the full total.
             if (shoppingCart.Items.FirstOrDefault().ProductCode == "ANTICIPO")
-                signAmountDis = default(decimal);
+                amountDis = default(decimal);
 
             int employee = 1;
            
@@ -389,9 +389,9 @@ namespace PromoEngine.Fidelity
             header.Card = card;
             header.FiscalCode = shoppingCart.ClientFiscalCode;
             header.Reason = reason;        // "VE" sale / "RE" refund
-            header.Amount = signAmount;       // absolute amount (WebNet sign given separately)
+            header.Amount = amount;       // absolute amount (WebNet sign given separately)
             header.SignAmount = sign;      // "+" or "-"
-            header.AmountDis = signAmountDis;
+            header.AmountDis = amountDis;
             header.SignAmountDis = sign;
             header.ReservId = null;
             header.Company = null;
