@@ -54,30 +54,23 @@ namespace PromoEngine.Fidelity
 
         public override FidelityResponse GetCardInfo(string barcode)
         {
-            try
+            ModalSourceResponse jsonResponse = _apiClient.GetCardInfo(barcode);
+            // Only the one balance field is read, so available and total points always carry
+            // the same value. Blocked points are always zero, and the card is always reported
+            // as active. A balance outside the int range makes Convert.ToInt32 throw, and that
+            // failure, like the client's, reaches the caller unchanged.
+            return new FidelityResponse
             {
-                ModalSourceResponse jsonResponse = _apiClient.GetCardInfo(barcode);
-                // Only the one balance field is read, so available and total points always carry
-                // the same value. Blocked points are always zero, and the card is always reported
-                // as active. A balance outside the int range makes Convert.ToInt32 throw, and the
-                // catch below passes that failure on to the caller unchanged.
-                return new FidelityResponse
+                CardInfo = new CardInfo
                 {
-                    CardInfo = new CardInfo
-                    {
-                        AvailablePointsAmount = Convert.ToInt32(jsonResponse.saldopuntivirtuale),
-                        BlockedPointsAmount = 0,
-                        CardStatus = CardStatus.Active,
-                        FidelityStatus = jsonResponse.fidelityStatus,
-                        TotalPointsAmount = Convert.ToInt32(jsonResponse.saldopuntivirtuale),
-                        Warnings = jsonResponse.warnings
-                    }
-                };
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+                    AvailablePointsAmount = Convert.ToInt32(jsonResponse.saldopuntivirtuale),
+                    BlockedPointsAmount = 0,
+                    CardStatus = CardStatus.Active,
+                    FidelityStatus = jsonResponse.fidelityStatus,
+                    TotalPointsAmount = Convert.ToInt32(jsonResponse.saldopuntivirtuale),
+                    Warnings = jsonResponse.warnings
+                }
+            };
         }
 
         public override FidelityResponse AddPoints(string barcode, int points)
